@@ -1,0 +1,11 @@
+using QuaviNia.XTime.Wechat.Tenpay.Settings;
+using Volo.Abp.Settings;
+
+namespace QuaviNia.XTime.Wechat.Tenpay.Settings;
+
+public class TenpaySettingDefinitionProvider : SettingDefinitionProvider
+{
+    public override void Define(ISettingDefinitionContext context)
+    {
+    }
+}

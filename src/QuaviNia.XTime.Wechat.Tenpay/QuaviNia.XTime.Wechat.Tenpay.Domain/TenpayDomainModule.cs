@@ -1,0 +1,15 @@
+using Volo.Abp.Domain;
+using Volo.Abp.Modularity;
+using QuaviNia.XTime.Site;
+using QuaviNia.XTime.Wechat.Tenpay.Settings;
+namespace QuaviNia.XTime.Wechat.Tenpay;
+
+[DependsOn(
+    typeof(AbpDddDomainModule),
+    typeof(TenpayDomainSharedModule),
+    typeof(SiteDomainModule)
+    )]
+public class TenpayDomainModule : AbpModule
+{
+
+}
