@@ -1,7 +1,6 @@
 using Volo.Abp.Domain;
 using Volo.Abp.Modularity;
 using QuaviNia.XTime.Site;
-using QuaviNia.XTime.Wechat.Tenpay.Settings;
 namespace QuaviNia.XTime.Wechat.Tenpay;
 
 [DependsOn(

@@ -1,4 +1,3 @@
-using QuaviNia.XTime.Wechat.Tenpay.Settings;
 using Volo.Abp.Settings;
 
 namespace QuaviNia.XTime.Wechat.Tenpay.Settings;
